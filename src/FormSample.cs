@@ -128,8 +128,8 @@ namespace C__Sample
 
                 }
 
-                // Okay, display results
-                Text = Text + " - Database Date: " + NetZipCode.Database_Date;
+                // Okay, display results; the database date replaces any earlier one in the title
+                Text = Text.Split(new[] { " - Database Date: " }, StringSplitOptions.None)[0] + " - Database Date: " + NetZipCode.Database_Date;
 
                 // Format for display
                 // Address out

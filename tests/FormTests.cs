@@ -111,6 +111,7 @@ namespace Tests
                 Find<ComboBox>(Form, "cmbCapitalization").Text = "Lower";
                 Lookup(Form, "201 DUVAL", "33040");
                 Assert.Equal("201 duval st", Find<TextBox>(Form, "txtAddressOut").Text);
+                Assert.Equal("NetZipCode C# Sample - Database Date: 2026-08-01", Form.Text);
             }
         }   // LookupOfOneMatchFillsTheOutputs
 
