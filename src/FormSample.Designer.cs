@@ -23,7 +23,6 @@ namespace C__Sample
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSample));
             this.LookupButton = new System.Windows.Forms.Button();
             this.txtAddressIn = new System.Windows.Forms.TextBox();
             this.txtAddressOut = new System.Windows.Forms.TextBox();
