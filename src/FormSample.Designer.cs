@@ -82,12 +82,12 @@ namespace C__Sample
             this.grpAddressFlags = new System.Windows.Forms.GroupBox();
             this.lstAddressFlags = new System.Windows.Forms.ListBox();
             this.ClearButton = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.grpButtons = new System.Windows.Forms.GroupBox();
             this.grpInputAddress.SuspendLayout();
             this.grpOutputAddress.SuspendLayout();
             this.grpCityStateZip.SuspendLayout();
             this.grpAddressFlags.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.grpButtons.SuspendLayout();
             this.SuspendLayout();
             // 
             // LookupButton
@@ -737,15 +737,15 @@ namespace C__Sample
             this.ClearButton.UseVisualStyleBackColor = true;
             this.ClearButton.Click += new System.EventHandler(this.ClearButton_Click);
             // 
-            // groupBox1
+            // grpButtons
             // 
-            this.groupBox1.Controls.Add(this.ClearButton);
-            this.groupBox1.Controls.Add(this.LookupButton);
-            this.groupBox1.Location = new System.Drawing.Point(335, 414);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(189, 130);
-            this.groupBox1.TabIndex = 6;
-            this.groupBox1.TabStop = false;
+            this.grpButtons.Controls.Add(this.ClearButton);
+            this.grpButtons.Controls.Add(this.LookupButton);
+            this.grpButtons.Location = new System.Drawing.Point(335, 414);
+            this.grpButtons.Name = "grpButtons";
+            this.grpButtons.Size = new System.Drawing.Size(189, 130);
+            this.grpButtons.TabIndex = 6;
+            this.grpButtons.TabStop = false;
             // 
             // FormSample
             // 
@@ -753,7 +753,7 @@ namespace C__Sample
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(535, 553);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.grpButtons);
             this.Controls.Add(this.grpAddressFlags);
             this.Controls.Add(this.grpCityStateZip);
             this.Controls.Add(this.grpOutputAddress);
@@ -773,7 +773,7 @@ namespace C__Sample
             this.grpCityStateZip.ResumeLayout(false);
             this.grpCityStateZip.PerformLayout();
             this.grpAddressFlags.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
+            this.grpButtons.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

@@ -74,7 +74,7 @@ namespace C__Sample
         /// <summary>
         /// This group holds only the two buttons, so the Clear loop visits it but finds no TextBox.
         /// </summary>
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox grpButtons;
         private System.ComponentModel.IContainer components = null;
 
         public FormSample()
